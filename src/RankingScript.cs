@@ -42,7 +42,7 @@ public class RankingScript : MonoBehaviour
     }
 
     public void PlaySe(){
-        // Sound plays unless the "se" pref is exactly "True"; a missing key counts as on, any
+        // Sound plays only when the "se" pref is exactly "True"; a missing key counts as on, any
         // other stored string mutes it.
         if(PlayerPrefs.GetString("se", "True") == "True")
         se.GetComponent<AudioSource>().Play();
